@@ -1047,6 +1047,7 @@ namespace MyTrayComputer
 			this.standbyToolStripMenuItem.Name = "standbyToolStripMenuItem";
 			this.standbyToolStripMenuItem.Size = new System.Drawing.Size(121, 22);
 			this.standbyToolStripMenuItem.Text = "Standby";
+			this.standbyToolStripMenuItem.Click += new System.EventHandler(this.StandbyToolStripMenuItemClick);
 			// 
 			// rebootToolStripMenuItem
 			// 

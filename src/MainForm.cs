@@ -270,13 +270,16 @@ namespace MyTrayComputer
         }
 
         /// <summary>
-        /// Root of the shared profile, used under every "All Users" Tray Menu path.
-        /// TrayMenuAllUsersToolStripMenuItemClick repeats the same trimming inline, so the two must
-        /// change together.
+        /// Root of the shared profile, used under every "All Users" Tray Menu path and by
+        /// TrayMenuAllUsersToolStripMenuItemClick.
         /// </summary>
         public string AllUserProfile()
         {
             string allUserProfile = Environment.GetFolderPath(Environment.SpecialFolder.CommonDesktopDirectory);
+            // Where there is no common desktop folder (Mono on Linux gives ""), the shared
+            // application data folder is the shared profile root.
+            if (allUserProfile == "")
+                return Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
             // Drops the last eight characters, the length of "\Desktop", so the common desktop
             // path becomes the shared profile root. For example, "C:\Users\Public\Desktop" becomes
             // "C:\Users\Public". This relies on the common desktop folder ending in exactly
@@ -774,7 +777,8 @@ namespace MyTrayComputer
                     string[] splitStr;
                     string stringName;       //Duke Nukem.lnk
 
-                    splitStr = temp.Split('\\');
+                    // Split on '/' too: under Mono the found path has "/" before the name.
+                    splitStr = temp.Split('\\', '/');
 
                     stringName = splitStr[splitStr.Length - 1];   //stripes through the split array and picks out the very last index.
                     // Removes the four characters of ".lnk" so the menu shows the bare shortcut
@@ -1414,10 +1418,8 @@ namespace MyTrayComputer
         {
             try
             {
-                string allUserProfile = Environment.GetFolderPath(Environment.SpecialFolder.CommonDesktopDirectory);
-                // Same eight-character trim as AllUserProfile. It opens the same folder that
-                // TrayProgramsAllUsersPath and the others build on.
-                allUserProfile = allUserProfile.Substring(0, allUserProfile.Length - 8);
+                // Opens the same folder that TrayProgramsAllUsersPath and the others build on.
+                string allUserProfile = AllUserProfile();
                 Process trayMenuAllUsersProcess = new Process();
                 trayMenuAllUsersProcess.EnableRaisingEvents = false;
                 trayMenuAllUsersProcess.StartInfo.FileName = "Explorer";
@@ -2004,6 +2006,12 @@ namespace MyTrayComputer
             // Hibernate = true, ForceCritical = false, DisableWakeEvent = true, so the machine
             // hibernates with wake events disabled.
             SetSuspendState(true, false, true);
+        }
+
+        void StandbyToolStripMenuItemClick(object sender, EventArgs e)
+        {
+            // Hibernate = false suspends instead; the other two as HibernateToolStripMenuItemClick.
+            SetSuspendState(false, false, true);
         }
         
         void LogoffToolStripMenuItemClick(object sender, EventArgs e)
