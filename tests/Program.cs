@@ -41,7 +41,7 @@ namespace MyTrayComputer.Tests
 			thread.Start();
 			Assert.True(thread.Join(60000), "the test's UI thread did not end");
 			if (failure != null)
-				throw new Exception(failure.Message, failure);
+				throw new Exception(failure.ToString());
 		}
 
 		/// <summary>
@@ -63,13 +63,23 @@ namespace MyTrayComputer.Tests
 		/// </summary>
 		public static void ClickWhenShown<T>(string button) where T : Form
 		{
+			ClickWhenShown(f => f is T, button, null);
+		}
+
+		/// <summary>
+		/// Once a visible form that fits shows, runs before (if any) and then clicks the button.
+		/// </summary>
+		public static void ClickWhenShown(Func<Form, bool> fits, string button, Action<Form> before)
+		{
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 			timer.Tick += delegate
 			{
-				Form shown = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+				Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && fits(f));
 				if (shown == null)
 					return;
 				timer.Dispose();
+				if (before != null)
+					before(shown);
 				Find<Button>(shown, button).PerformClick();
 			};
 			timer.Start();
@@ -113,11 +123,14 @@ namespace MyTrayComputer.Tests
 		}
 
 		/// <summary>
-		/// The tray menu item at that path of texts, each submenu opened on the way as a user
-		/// opens it (its DropDownOpening and Opening events run).
+		/// The tray menu item at that path of texts, the tray menu opened by a right click on the
+		/// icon and each submenu on the way opened as a user opens it (its DropDownOpening and
+		/// Opening events run).
 		/// </summary>
 		public static ToolStripMenuItem Item(MainForm form, params string[] path)
 		{
+			if (!form.MTC.ContextMenuStrip.Visible)
+				Raise(form.MTC, "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
 			ToolStripItemCollection items = form.MTC.ContextMenuStrip.Items;
 			ToolStripMenuItem item = null;
 			foreach (string text in path)
