@@ -37,10 +37,16 @@ namespace MyTrayComputer.Tests
 		void Start()
 		{
 			form = Ui.Start();
+			Clear();
+		}
+
+		void Clear()
+		{
 			foreach (string menu in new[] { "Programs", "Games", "Folders" })
 				foreach (string root in new[] { UserMenu(menu), AllUsersMenu(menu) })
-					foreach (string file in Directory.GetFiles(root))
-						File.Delete(file);
+					if (Directory.Exists(root))
+						foreach (string file in Directory.GetFiles(root))
+							File.Delete(file);
 		}
 
 		string[] Open(string menu)
@@ -52,9 +58,8 @@ namespace MyTrayComputer.Tests
 
 		public void Dispose()
 		{
-			foreach (string menu in new[] { "Programs", "Games", "Folders" })
-				foreach (string file in Directory.GetFiles(Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Tray Menu"), menu)))
-					File.Delete(file);
+			if (form != null)
+				Clear();
 		}
 
 		[Fact]
