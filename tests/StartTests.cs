@@ -22,7 +22,7 @@ namespace MyTrayComputer.Tests
 		{
 			Ui.Run(() =>
 			{
-				MainForm form = Ui.Start("I Agree");
+				MainForm form = Ui.Start();
 				Assert.Equal(new[] { "[License]", "Agreement=YES" }, File.ReadAllLines(Ui.IniPath));
 				foreach (string root in new[] { Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), form.AllUserProfile() })
 					foreach (string menu in new[] { "Programs", "Games", "Folders" })

@@ -46,12 +46,12 @@ namespace MyTrayComputer.Tests
 
 		/// <summary>
 		/// A first start (no INI file) of MainForm as Application.Run does it (showing it runs
-		/// MainFormLoad), answering the licence dialog with the named button when it shows.
+		/// MainFormLoad), answering the licence dialog with "I Agree" when it shows.
 		/// </summary>
-		public static MainForm Start(string answer = "I Agree")
+		public static MainForm Start()
 		{
 			File.Delete(IniPath);
-			ClickWhenShown<License>(answer);
+			ClickWhenShown<License>("I Agree");
 			MainForm form = new MainForm();
 			form.Show();
 			return form;
