@@ -54,7 +54,7 @@ namespace Utility.ModifyRegistry
 		/// </summary>
 		public void DeleteKey(string KeyName)
 		{
-			using (RegistryKey sk1 = baseRegistryKey.CreateSubKey(subKey))
+			using (RegistryKey sk1 = baseRegistryKey.OpenSubKey(subKey, true))
 			{
 				sk1.DeleteValue(KeyName);
 			}

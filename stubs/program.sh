@@ -3,8 +3,4 @@
 # regedit, taskmgr, winver): stubs/build.sh links each name to this file. It only records
 # its name and arguments, one line, in the file named by WIN32_STUB_LOG, or on standard
 # error when that is unset, and exits 0.
-if [ -n "$WIN32_STUB_LOG" ]; then
-	echo "$(basename "$0") $*" >> "$WIN32_STUB_LOG"
-else
-	echo "$(basename "$0") $*" >&2
-fi
+echo "$(basename "$0") $*" >> "${WIN32_STUB_LOG:-/dev/stderr}"
