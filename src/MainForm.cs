@@ -58,6 +58,12 @@ namespace MyTrayComputer
         int cbFileInfo,
         uint uFlags
         );
+
+        /// <summary>
+        /// Frees an icon handle that SHGetFileInfo returned in hIcon.
+        /// </summary>
+        [DllImport("user32.dll")]
+        public static extern bool DestroyIcon(IntPtr hIcon);
         #endregion
 
         #region Import Power.dll for power scheme
@@ -66,10 +72,13 @@ namespace MyTrayComputer
         /// time the System submenu opens.
         /// </summary>
         [DllImport("PowrProf.dll")] //<--Needed for Hibernate
+        [return: MarshalAs(UnmanagedType.U1)] // a one-byte BOOLEAN
         public static extern bool IsPwrHibernateAllowed();
         [DllImport("PowrProf.dll")] //<--Needed for Standby
+        [return: MarshalAs(UnmanagedType.U1)] // a one-byte BOOLEAN
         public static extern bool IsPwrSuspendAllowed();
         [DllImport("PowrProf.dll")]
+        [return: MarshalAs(UnmanagedType.U1)] // a one-byte BOOLEAN
         public static extern bool IsPwrShutdownAllowed();
         
         [DllImport("PowrProf.dll")]
@@ -113,6 +122,8 @@ namespace MyTrayComputer
 		
 		[DllImport("kernel32.dll", ExactSpelling=true)]
 		internal static extern IntPtr GetCurrentProcess();
+		[DllImport("kernel32.dll", SetLastError=true)]
+		internal static extern bool CloseHandle(IntPtr handle);
 		[DllImport("advapi32.dll", ExactSpelling=true, SetLastError=true)]
 		internal static extern bool OpenProcessToken(IntPtr h, int acc, ref IntPtr phtok);
 		[DllImport("advapi32.dll", SetLastError=true)]
@@ -147,6 +158,8 @@ namespace MyTrayComputer
 			// Passing a length of 0 and two null pointers means the previous privilege state is
 			// not returned.
 			ok             = AdjustTokenPrivileges(htok, false, ref tp, 0, IntPtr.Zero, IntPtr.Zero);
+			// The privilege stays enabled on the process once its token handle is closed.
+			CloseHandle(htok);
 			// Reason code 0 is passed together with the flags chosen by the caller.
 			ok             = ExitWindowsEx(flg, 0);
 		}
@@ -191,12 +204,13 @@ namespace MyTrayComputer
 
                 switch (vs.Minor)
                 {
-                    // The 9x line is told apart by minor number only: 0, 10 and 90.
+                    // The 9x line is told apart by minor number: 0, 10 and 90. On 4.10 the build
+                    // number's low word is 2222 for the second edition of 98.
                     case 0:
                         operatingSystem = "95";
                         break;
                     case 10:
-                        if (vs.Revision.ToString() == "2222A")
+                        if ((vs.Build & 0xFFFF) == 2222)
                             operatingSystem = "98SE";
                         else
                             operatingSystem = "98";
@@ -537,12 +551,11 @@ namespace MyTrayComputer
                 // opening.
                 if (Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "\\" + "Tray Menu") || Directory.Exists(AllUserProfile() + "\\" + "Tray Menu"))
                 {
-                    if (Directory.Exists(TrayFoldersPath()) || Directory.Exists(TrayFoldersAllUsersPath()))
+                    if (Directory.Exists(TrayFoldersPath()) && Directory.Exists(TrayFoldersAllUsersPath()))
                     {
                         // Per-user shortcuts come first in the merged list, then the all-users
-                        // ones, and the menu keeps that order. GetFiles throws if either folder is
-                        // missing, even when the other exists, and the catch then shows the
-                        // message as a balloon.
+                        // ones, and the menu keeps that order. Both folders exist here; a missing
+                        // one is created below instead.
                         string[] userDir = (Directory.GetFiles(TrayFoldersPath(), "*.lnk"));
                         string[] allDir = (Directory.GetFiles(TrayFoldersAllUsersPath(), "*.lnk"));
 
@@ -609,7 +622,7 @@ namespace MyTrayComputer
             {
                 if (Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "\\" + "Tray Menu") || Directory.Exists(AllUserProfile()))
                 {
-                    if (Directory.Exists(TrayGamesPath()) || Directory.Exists(TrayGamesAllUsersPath()))
+                    if (Directory.Exists(TrayGamesPath()) && Directory.Exists(TrayGamesAllUsersPath()))
                     {
                         string[] userDir = (Directory.GetFiles(TrayGamesPath(), "*.lnk"));
                         string[] allDir = (Directory.GetFiles(TrayGamesAllUsersPath(), "*.lnk"));
@@ -670,7 +683,7 @@ namespace MyTrayComputer
             {
                 if (Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "\\" + "Tray Menu") || Directory.Exists(AllUserProfile()))
                 {
-                    if (Directory.Exists(TrayProgramsPath()) || Directory.Exists(TrayProgramsAllUsersPath()))
+                    if (Directory.Exists(TrayProgramsPath()) && Directory.Exists(TrayProgramsAllUsersPath()))
                     {
                         string[] userDir = (Directory.GetFiles(TrayProgramsPath(), "*.lnk"));
                         string[] allDir = (Directory.GetFiles(TrayProgramsAllUsersPath(), "*.lnk"));
@@ -733,7 +746,11 @@ namespace MyTrayComputer
             try
             {
                 ContextMenuStrip senderToolStrip = (ContextMenuStrip)sender;
-                // Cleared first so each rebuild replaces the items instead of appending to them.
+                // Cleared first so each rebuild replaces the items instead of appending to them,
+                // and the old items' icon bitmaps are freed.
+                foreach (ToolStripItem oldItem in senderToolStrip.Items)
+                    if (oldItem.Image != null)
+                        oldItem.Image.Dispose();
                 senderToolStrip.Items.Clear();
 
                 //Declare a new instance of the structure.
@@ -820,6 +837,9 @@ namespace MyTrayComputer
                         //Puts items menu in contents menu
                         senderToolStrip.Items.Add(stringName, ico.ToBitmap(), new EventHandler(menuItemFoldersDynamicMenu_Click));
                     }
+                    // The item keeps its own bitmap copy, so the icon and its shell handle go.
+                    ico.Dispose();
+                    DestroyIcon(SHFileInfo.hIcon);
                 }
             }
             catch (Exception ex)
@@ -2149,6 +2169,7 @@ namespace MyTrayComputer
             // "door open" ejects the tray; ReloadODD sends "door closed" with the same alias
             // scheme.
             mciSendString("set drive" + drv + " door open", null, 0, IntPtr.Zero);
+            mciSendString("close drive" + drv, null, 0, IntPtr.Zero);
         }
 
         void ReloadODD(object sender, EventArgs e)
@@ -2158,6 +2179,7 @@ namespace MyTrayComputer
             drv = drv.Substring(0, 1);
             mciSendString("open " + drv + ": type CDAudio alias drive" + drv, null, 0, IntPtr.Zero);
             mciSendString("set drive" + drv + " door closed", null, 0, IntPtr.Zero);
+            mciSendString("close drive" + drv, null, 0, IntPtr.Zero);
         }
         
         void UpdateRDD()
@@ -2576,6 +2598,7 @@ namespace MyTrayComputer
             // does not change here.
             License license_Form = new License();
             license_Form.ShowDialog();
+            license_Form.Dispose();
         }
 
         #endregion

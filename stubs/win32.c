@@ -91,17 +91,18 @@ static int32_t sleep_state_listed(const char *word)
 	return 0;
 }
 
-int32_t IsPwrHibernateAllowed(void)
+/* These three return a one-byte BOOLEAN. */
+uint8_t IsPwrHibernateAllowed(void)
 {
 	return sleep_state_listed("disk");
 }
 
-int32_t IsPwrSuspendAllowed(void)
+uint8_t IsPwrSuspendAllowed(void)
 {
 	return sleep_state_listed("mem");
 }
 
-int32_t IsPwrShutdownAllowed(void)
+uint8_t IsPwrShutdownAllowed(void)
 {
 	return 1;
 }
@@ -113,6 +114,15 @@ int32_t SetSuspendState(int32_t hibernate, int32_t force_critical, int32_t disab
 }
 
 /* ---- user32 ---- */
+
+/* Frees an icon that SHGetFileInfo gave, and records that it did. */
+extern int GdipDisposeImage(void *image);
+
+int32_t DestroyIcon(void *icon)
+{
+	record("DestroyIcon");
+	return icon && GdipDisposeImage(icon) == 0;
+}
 
 int32_t ExitWindowsEx(uint32_t flags, int32_t reason)
 {
@@ -126,6 +136,12 @@ void *GetCurrentProcess(void)
 {
 	record("GetCurrentProcess");
 	return (void *)(intptr_t)-1;
+}
+
+int32_t CloseHandle(void *handle)
+{
+	record("CloseHandle %ld", (long)(intptr_t)handle);
+	return 1;
 }
 
 /* ---- advapi32 ---- */

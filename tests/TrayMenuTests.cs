@@ -71,7 +71,13 @@ namespace MyTrayComputer.Tests
 				Shortcut(AllUsersMenu("Programs"), "Notes");
 				Shortcut(UserMenu("Programs"), "Calc");
 				Assert.Equal(new[] { "Calc", "Notes" }, Open("Programs"));
-				Assert.All(Ui.Item(form, "Programs").DropDownItems.Cast<ToolStripItem>(), i => Assert.NotNull(i.Image));
+				ToolStripItem[] first = Ui.Item(form, "Programs").DropDownItems.Cast<ToolStripItem>().ToArray();
+				Assert.All(first, i => Assert.NotNull(i.Image));
+				// Opening again frees each shell icon handle and the replaced items' bitmaps.
+				form.MTC.ContextMenuStrip.Close();
+				Open("Programs");
+				Assert.Equal(4, Ui.Recorded().Count(line => line == "DestroyIcon"));
+				Assert.All(first, i => Assert.Throws<ArgumentException>(() => i.Image.Width));
 			});
 		}
 

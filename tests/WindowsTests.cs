@@ -109,8 +109,10 @@ namespace MyTrayComputer.Tests
 				Assert.Equal(new[] {
 					"mciSendString open D: type CDAudio alias driveD",
 					"mciSendString set driveD door open",
+					"mciSendString close driveD",
 					"mciSendString open D: type CDAudio alias driveD",
-					"mciSendString set driveD door closed" }, Ui.Recorded());
+					"mciSendString set driveD door closed",
+					"mciSendString close driveD" }, Ui.Recorded());
 			});
 		}
 
@@ -126,7 +128,8 @@ namespace MyTrayComputer.Tests
 					"GetCurrentProcess",
 					"OpenProcessToken -1 0x28",
 					"LookupPrivilegeValue null SeShutdownPrivilege",
-					"AdjustTokenPrivileges 4 false 1 19 0x2" };
+					"AdjustTokenPrivileges 4 false 1 19 0x2",
+					"CloseHandle 4" };
 				Assert.Equal(new[] { "ExitWindowsEx 0 0" }
 					.Concat(privilege).Concat(new[] { "ExitWindowsEx 1 0" })
 					.Concat(privilege).Concat(new[] { "ExitWindowsEx 2 0" })
