@@ -741,7 +741,7 @@ namespace MyTrayComputer
         /// icons, but adds no items. sender must be a ContextMenuStrip, otherwise the cast throws
         /// and the catch shows the message as a balloon.
         /// </summary>
-        public void UpdateMenu(object sender, string[] array, int tableNo)
+        public void UpdateMenu(object sender, string[] linkPaths, int tableNo)
         {
             try
             {
@@ -756,14 +756,8 @@ namespace MyTrayComputer
                 //Declare a new instance of the structure.
                 SHFILEINFO SHFileInfo = new SHFILEINFO();
 
-                // Declare new instance of the context menu.
-                MenuItem newMenuItem = new MenuItem();
-
                 //Declare a new instance of the Icon.
                 Icon ico;
-
-                //Call it MenuItem
-                string[] MenuItem = array;
 
                 //Defines the contruct type of Array2D according to its size
                 if (tableNo == 0)
@@ -771,31 +765,30 @@ namespace MyTrayComputer
                     // Row 0 holds the menu text and row 1 the full shortcut path, one column per
                     // shortcut. For 3 shortcuts the table is [2, 3]. The table is reallocated on
                     // every call, so column indexes only match the current menu contents.
-                    gameLinksTable = new String[2, MenuItem.Length];
+                    gameLinksTable = new String[2, linkPaths.Length];
                 }
                 if (tableNo == 1)
                 {
-                    programLinksTable = new String[2, MenuItem.Length];
+                    programLinksTable = new String[2, linkPaths.Length];
                 }
                 if (tableNo == 2)
                 {
-                    folderLinksTable = new String[2, MenuItem.Length];
+                    folderLinksTable = new String[2, linkPaths.Length];
                 }
 
                 //For each Item icon in the folder
-                for (int itemCount = 0; itemCount < MenuItem.Length; itemCount++)
+                for (int itemCount = 0; itemCount < linkPaths.Length; itemCount++)
                 {
                     // Each path is used twice. Its file name without ".lnk" becomes the menu text,
                     // and the path itself goes to SHGetFileInfo for a small icon (flags 0x100 |
                     // 0x1 = 0x101).
-                    string filename = MenuItem[itemCount];
-                    //To split GameNames
-                    string temp = filename;//"Games\\Duke Nukem.lnk";
+                    string filename = linkPaths[itemCount];
+                    //To split GameNames, for example "Games\\Duke Nukem.lnk"
                     string[] splitStr;
                     string stringName;       //Duke Nukem.lnk
 
                     // Split on '/' too: under Mono the found path has "/" before the name.
-                    splitStr = temp.Split('\\', '/');
+                    splitStr = filename.Split('\\', '/');
 
                     stringName = splitStr[splitStr.Length - 1];   //stripes through the split array and picks out the very last index.
                     // Removes the four characters of ".lnk" so the menu shows the bare shortcut
@@ -803,7 +796,7 @@ namespace MyTrayComputer
                     // files found with the "*.lnk" pattern.
                     stringName = stringName.Substring(0, stringName.Length - 4);
                     // Get the Icon.
-                    SHGetFileInfo(MenuItem[itemCount], 0, ref SHFileInfo,
+                    SHGetFileInfo(filename, 0, ref SHFileInfo,
                     Marshal.SizeOf(SHFileInfo), SHGFI_ICON | SHGFI_SMALLICON);
 
                     //Create context menu items Png format
