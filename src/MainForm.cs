@@ -132,7 +132,7 @@ namespace MyTrayComputer
 		internal static extern bool AdjustTokenPrivileges(IntPtr htok, bool disall, ref TokPriv1Luid newst, int len, IntPtr prev, IntPtr relen);
 		/// <summary>
 		/// Second ExitWindowsEx declaration, taking int flags. Calls with int arguments bind to
-		/// this one, including ExitWindowsEx(0, 0) in the logoff handler.
+		/// this one, including ExitWindowsEx(EWX_LOGOFF, 0) in the logoff handler.
 		/// </summary>
 		[DllImport("user32.dll", ExactSpelling=true, SetLastError=true)]
 		internal static extern bool ExitWindowsEx(int flg, int rea);
@@ -405,8 +405,8 @@ namespace MyTrayComputer
                 ShowTime.Start();
                 // NotifyIcon.Text is limited to 63 characters. This string is built from
                 // Application.ProductVersion.
-                MTC.Text = "My Tray Computer" + " [v" + Application.ProductVersion.ToString() + "]";
-                lblMTCVer.Text = "v" + Application.ProductVersion.ToString();
+                MTC.Text = "My Tray Computer" + " [v" + Application.ProductVersion + "]";
+                lblMTCVer.Text = "v" + Application.ProductVersion;
             }
             catch (Exception ex)
             {
@@ -1396,7 +1396,7 @@ namespace MyTrayComputer
                 Process tempWindowsProcess = new Process();
                 tempWindowsProcess.EnableRaisingEvents = false;
                 tempWindowsProcess.StartInfo.FileName = "Explorer";
-                tempWindowsProcess.StartInfo.Arguments = Environment.GetFolderPath(Environment.SpecialFolder.Windows).ToString() + "\\Temp";
+                tempWindowsProcess.StartInfo.Arguments = Environment.GetFolderPath(Environment.SpecialFolder.Windows) + "\\Temp";
                 tempWindowsProcess.Start();
             }
             catch (Exception ex)
@@ -2029,9 +2029,9 @@ namespace MyTrayComputer
         
         void LogoffToolStripMenuItemClick(object sender, EventArgs e)
         {
-        	// 0 is EWX_LOGOFF. Logging off the current session does not need SeShutdownPrivilege,
-        	// so no token adjustment is made here.
-        	ExitWindowsEx(0, 0);
+        	// Logging off the current session does not need SeShutdownPrivilege, so no token
+        	// adjustment is made here.
+        	ExitWindowsEx(EWX_LOGOFF, 0);
         }
 
         void TurnoffToolStripMenuItemClick(object sender, EventArgs e)
