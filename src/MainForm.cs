@@ -860,10 +860,10 @@ namespace MyTrayComputer
                     {
                         // Starting the shortcut path directly lets the shell follow the .lnk
                         // target. In .NET Framework, StartInfo uses the shell by default.
-                        Process foldersProcess = new Process();
-                        foldersProcess.EnableRaisingEvents = false;
-                        foldersProcess.StartInfo.FileName = gameLinksTable[1, i];
-                        foldersProcess.Start();
+                        Process gamesProcess = new Process();
+                        gamesProcess.EnableRaisingEvents = false;
+                        gamesProcess.StartInfo.FileName = gameLinksTable[1, i];
+                        gamesProcess.Start();
                     }
                 }
             }
@@ -888,10 +888,10 @@ namespace MyTrayComputer
                 {
                     if (str == programLinksTable[0, i])
                     {
-                        Process foldersProcess = new Process();
-                        foldersProcess.EnableRaisingEvents = false;
-                        foldersProcess.StartInfo.FileName = programLinksTable[1, i];
-                        foldersProcess.Start();
+                        Process programsProcess = new Process();
+                        programsProcess.EnableRaisingEvents = false;
+                        programsProcess.StartInfo.FileName = programLinksTable[1, i];
+                        programsProcess.Start();
                     }
                 }
             }
@@ -1675,11 +1675,11 @@ namespace MyTrayComputer
         {
             try
             {
-                Process folderPredsProcess = new Process();
-                folderPredsProcess.EnableRaisingEvents = false;
-                folderPredsProcess.StartInfo.FileName = "control";
-                folderPredsProcess.StartInfo.Arguments = "folders";
-                folderPredsProcess.Start();
+                Process folderOptionsProcess = new Process();
+                folderOptionsProcess.EnableRaisingEvents = false;
+                folderOptionsProcess.StartInfo.FileName = "control";
+                folderOptionsProcess.StartInfo.Arguments = "folders";
+                folderOptionsProcess.Start();
             }
             catch (Exception ex)
             {
@@ -1980,11 +1980,11 @@ namespace MyTrayComputer
         {
             try
             {
-                Process userPredsProcess = new Process();
-                userPredsProcess.EnableRaisingEvents = false;
-                userPredsProcess.StartInfo.FileName = "control";
-                userPredsProcess.StartInfo.Arguments = "userpasswords";
-                userPredsProcess.Start();
+                Process userAccountsProcess = new Process();
+                userAccountsProcess.EnableRaisingEvents = false;
+                userAccountsProcess.StartInfo.FileName = "control";
+                userAccountsProcess.StartInfo.Arguments = "userpasswords";
+                userAccountsProcess.Start();
             }
             catch (Exception ex)
             {
