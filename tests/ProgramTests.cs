@@ -9,7 +9,7 @@ using Xunit;
 
 namespace MyTrayComputer.Tests
 {
-	/// <summary>J2, J12, J14 to J17: the tray icon, autostart, About, Read Me, tips, errors.</summary>
+	/// <summary>The tray icon, autostart, About, Read Me, tips, errors.</summary>
 	public class ProgramTests
 	{
 		static bool IsConfirmation(Form box)

@@ -7,7 +7,7 @@ using Xunit;
 namespace MyTrayComputer.Tests
 {
 	/// <summary>
-	/// J1: start and licence. A dialog that should not show is armed with the other answer, so
+	/// Start and licence. A dialog that should not show is armed with the other answer, so
 	/// that showing it would change the stored one.
 	/// </summary>
 	public class StartTests

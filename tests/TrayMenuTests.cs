@@ -7,7 +7,7 @@ using Xunit;
 namespace MyTrayComputer.Tests
 {
 	/// <summary>
-	/// J10: the Custom Folders, Games and Programs menus, rebuilt from the user's and all users'
+	/// The Custom Folders, Games and Programs menus, rebuilt from the user's and all users'
 	/// Tray Menu folders each time they open. A shortcut here is an executable .lnk that leaves
 	/// a mark when started.
 	/// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace MyTrayComputer.Tests
 {
 	/// <summary>
-	/// J3 to J9, J11, J13: what the menu items ask Windows to do, as the stand-ins record it.
+	/// What the menu items ask Windows to do, as the stand-ins record it.
 	/// Mono splits a started program's Arguments like a shell line, so a "\" in them is dropped.
 	/// </summary>
 	public class WindowsTests
